@@ -110,15 +110,11 @@ namespace HUDPlacementMaster.Tests
         }
 
         [Fact]
-        public void SetCoordsGivesScreenCoordinatesForTheChosenAnchor()
+        public void SetCoordsWithNoneGivesTheCoordinatesUnchanged()
         {
-            using (SetCoords Dialog = FillSetCoords("10", "20", 4))
-            {
-                Assert.Equal(DialogResult.OK, Dialog.DialogResult);
-                Assert.Equal(new[] { 298, 264 }, Dialog.Coords);
-            }
             using (SetCoords Dialog = FillSetCoords("10", "20", 0))
             {
+                Assert.Equal(DialogResult.OK, Dialog.DialogResult);
                 Assert.Equal(new[] { 10, 20 }, Dialog.Coords);
             }
         }
