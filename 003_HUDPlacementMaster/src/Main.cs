@@ -27,6 +27,7 @@ namespace HUD_Placement_Master
             if (OpenImage.ShowDialog() == DialogResult.OK)
             {
                 Image PictureToOpen = Image.FromFile(OpenImage.FileName);
+                Image PictureOpened = Object.BackgroundImage;
 
                 // The object takes the image's pixel size, so the shown location is the image's
                 // top-left corner at full scale.
@@ -37,6 +38,12 @@ namespace HUD_Placement_Master
                 Object.BackColor = Color.Transparent;
                 PreviewPanel.BackgroundImage = PictureToOpen;
                 PreviewPanel.BackgroundImageLayout = ImageLayout.Zoom;
+
+                // The image shown before is let go once nothing shows it, which unlocks its file.
+                if (PictureOpened != null)
+                {
+                    PictureOpened.Dispose();
+                }
             }
 
             OpenImage.Dispose();

@@ -19,7 +19,7 @@ namespace HUDPlacementMaster.Tests
             Assert.Equal(new[]
             {
                 new Rectangle(0, 0, 839, 30),
-                new Rectangle(10, 471, 839, 8),
+                new Rectangle(10, 471, 829, 8),
                 new Rectangle(0, 0, 10, 479),
                 new Rectangle(640, 0, 199, 479)
             }, GlassAPI.DrawBorderRectangles(839, 479));
@@ -61,6 +61,10 @@ namespace HUDPlacementMaster.Tests
                 Assert.Equal(16, Ui.HitTest(Window, new Point(3, Window.Height - 3)));  // bottom left
                 Assert.Equal(11, Ui.HitTest(Window, new Point(Window.Width - 3, 150))); // right edge
                 Assert.Equal(1, Ui.HitTest(Window, new Point(200, 150)));
+
+                Window.Location = new Point(-500, -400);    // a monitor left of and above the primary
+                Application.DoEvents();
+                Assert.Equal(2, Ui.HitTest(Window, new Point(200, 20)));
             }
         }
     }

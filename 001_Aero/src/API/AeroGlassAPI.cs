@@ -219,19 +219,19 @@ namespace Aero.API
         /// <returns>Rectangle</returns>
         private Rectangle DrawLeft(int ClientHeight, int ClientWidth)
         {
-            // The left margin decides the strip width, and the top margin is also read in the -1
-            // case below.
+            // The left margin decides the strip width, and the top and bottom margins are also
+            // read in the -1 case below.
             int _MarginLeft = this.MarginLeft;
             if (this.IsGlassEnabled())
             {
 
                 if (_MarginLeft == -1)
                 {
-                    // In the -1 case this starts below the top margin and takes MarginTop off the
-                    // height twice, so with height 300 and MarginTop 30 the height is 240.
+                    // In the -1 case this starts below the top margin and ends above the bottom
+                    // one, so with height 300, MarginTop 30 and MarginBottom 8 the height is 262.
                     Rectangle LeftRectangle = new Rectangle(
                         new Point(0, this.MarginTop),
-                        new Size(ClientWidth, ClientHeight - this.MarginTop - this.MarginTop));
+                        new Size(ClientWidth, ClientHeight - this.MarginTop - this.MarginBottom));
                     this.LeftRectangle = LeftRectangle;
                     return LeftRectangle;
                 }
@@ -274,12 +274,12 @@ namespace Aero.API
                     return BottomRectangle;
                 }
 
-                // The strip starts at MarginLeft rather than 0 but is still ClientWidth wide. For
+                // The strip starts at MarginLeft rather than 0 and ends at the right edge. For
                 // example, with left 8, height 300, bottom 8 and width 400 it spans (8,292) at a
-                // size of 400 by 8.
+                // size of 392 by 8.
                 Rectangle BottomRect = new Rectangle(
                         new Point(this.MarginLeft, ClientHeight - _MarginBottom),
-                        new Size(ClientWidth, _MarginBottom));
+                        new Size(ClientWidth - this.MarginLeft, _MarginBottom));
                 this.BottomRectangle = BottomRect;
 
                 return BottomRect;
@@ -305,7 +305,7 @@ namespace Aero.API
                 {
                     Rectangle RightRectangle = new Rectangle(
                         new Point(0, this.MarginTop),
-                        new Size(ClientWidth, ClientHeight));
+                        new Size(ClientWidth, ClientHeight - this.MarginTop));
                     this.RightRectangle = RightRectangle;
                     return RightRectangle;
                 }

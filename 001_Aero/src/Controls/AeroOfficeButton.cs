@@ -84,6 +84,7 @@ namespace Aero.Controls
             DrawProps();
             G.Dispose();
             GP.Dispose();
+            LGB.Dispose();
             base.OnMouseEnter(e);
         }
 
@@ -140,7 +141,7 @@ namespace Aero.Controls
                     G.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor),
                         DrawTextRectangle,SFormatted);                        
                     break;
-                // Without an image, nothing is drawn in this style, not even the text.
+                // Without an image, this style draws the text as the Text style does.
                 case DisplayStyle.ImageAndText:
                     if (this.BackgroundImage != null)
                     {                        
@@ -162,8 +163,14 @@ namespace Aero.Controls
                         G.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor),
                             DrawTextRectangle,SFormat);
                     }
+                    else
+                    {
+                        goto case DisplayStyle.Text;
+                    }
                     break;
             }
+            GP.Dispose();
+            LGB.Dispose();
 
             base.OnPaint(e);
         }
@@ -203,6 +210,7 @@ namespace Aero.Controls
                 DrawProps();
                 G.Dispose();
                 GP.Dispose();
+                LGB.Dispose();
             }
             base.OnMouseDown(e);
         }
@@ -234,6 +242,7 @@ namespace Aero.Controls
             DrawProps();
             G.Dispose();
             GP.Dispose();
+            LGB.Dispose();
             base.OnMouseCaptureChanged(e);
         }
         
@@ -284,6 +293,10 @@ namespace Aero.Controls
                             SFormat.LineAlignment = StringAlignment.Center; // Center it verticaally
                             G.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor),
                                 DrawTextRectangle,SFormat);
+                        }
+                        else
+                        {
+                            goto case DisplayStyle.Text;
                         }
                         break;
                 }

@@ -62,8 +62,9 @@ namespace Aero.Forms
         /// <param name="dwValue">The Value to get the Hi and Lo Words from</param>
         static int LoWord(int dwValue)
         {
-            // The low 16 bits of a packed lParam hold the x coordinate.
-            return (dwValue & 0xFFFF);
+            // The low 16 bits of a packed lParam hold the x coordinate, signed, as a screen left
+            // of the primary one gives negative values.
+            return (short)(dwValue & 0xFFFF);
         }
         /// <summary>
         /// Used to extract our "HiWORD" and "LoWords".
@@ -71,9 +72,9 @@ namespace Aero.Forms
         /// <param name="dwValue">The Value to get the Hi and Lo Words from</param>
         static int HiWord(int dwValue)
         {
-            // The high 16 bits hold y. The mask keeps the value in 0..65535, so a negative screen
-            // coordinate on a multi-monitor layout comes out as a large positive number.
-            return (dwValue >> 16) & 0xFFFF;
+            // The high 16 bits hold y, signed, so a negative screen coordinate on a multi-monitor
+            // layout stays negative.
+            return (short)((dwValue >> 16) & 0xFFFF);
         }
         
         // True if we're in the designer, used so we can determine how
@@ -172,7 +173,7 @@ namespace Aero.Forms
                     Rectangle.FromLTRB(this.MARGINS.Left, this.MARGINS.Top,
                     this.Width - this.MARGINS.Right, this.Height - this.MARGINS.Bottom));
             }
-            if (this.InDesigner == true)
+            if (this.DesignMode)
             {
                 if (this.IsGlassEnabled == false)
                 {
@@ -281,11 +282,6 @@ namespace Aero.Forms
             // set in OnActivated, the top 8 pixels resize.
             Rectangle rcWindow = RectangleToScreen(new Rectangle(
                 0, 0, Width, MARGINS.Left));
-            // The order matters. Because the full-width top band is tested first, the top-corner
-            // checks below can never match inside it.
-            if (rcWindow.Contains(ptMouse))
-                return new IntPtr(HTTOP);
-
             // The caption band lies between the resize band and the top margin. With 8 and 30 that
             // is y 8 to 30, which is 22 pixels tall.
             Rectangle rcTop = RectangleToScreen(new Rectangle(0, MARGINS.Left,
@@ -299,6 +295,11 @@ namespace Aero.Forms
                 Width - MARGINS.Right, 0, MARGINS.Right, MARGINS.Right));
             if (rcTopRight.Contains(ptMouse))
                 return new IntPtr(HTTOPRIGHT);
+
+            // The full-width top band is tested after the top corners, so they keep their
+            // diagonal resize codes.
+            if (rcWindow.Contains(ptMouse))
+                return new IntPtr(HTTOP);
 
             Rectangle rcBottomLeft = RectangleToScreen(new Rectangle(0,
                 Height - MARGINS.Bottom, MARGINS.Left, MARGINS.Bottom));
