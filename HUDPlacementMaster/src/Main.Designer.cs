@@ -33,10 +33,10 @@ namespace HUD_Placement_Master
             this.Bkd = new System.Windows.Forms.PictureBox();
             this.glassLabel1 = new Aero.Controls.GlassLabel();
             this.OpenImageBtn = new Aero.Controls.AeroOfficeButton();
-            this.UpBtn = new Aero.Controls.AeroOfficeButton();
+            this.DownBtn = new Aero.Controls.AeroOfficeButton();
             this.RightBtn = new Aero.Controls.AeroOfficeButton();
             this.LeftBtn = new Aero.Controls.AeroOfficeButton();
-            this.DownBtn = new Aero.Controls.AeroOfficeButton();
+            this.UpBtn = new Aero.Controls.AeroOfficeButton();
             this.PreviewPanel = new System.Windows.Forms.Panel();
             this.glassLabel2 = new Aero.Controls.GlassLabel();
             this.LocationLabel = new Aero.Controls.GlassLabel();
@@ -81,17 +81,17 @@ namespace HUD_Placement_Master
             this.OpenImageBtn.Text = "Open Image...";
             this.OpenImageBtn.Click += new System.EventHandler(this.OpenImageBtn_Click);
             // 
-            // UpBtn
+            // DownBtn
             // 
-            this.UpBtn.BackColor = System.Drawing.Color.Transparent;
-            this.UpBtn.DrawBackground = true;
-            this.UpBtn.ItemDesplayStyle = Aero.Controls.AeroOfficeButton.DisplayStyle.Text;
-            this.UpBtn.Location = new System.Drawing.Point(718, 450);
-            this.UpBtn.Name = "UpBtn";
-            this.UpBtn.Size = new System.Drawing.Size(41, 24);
-            this.UpBtn.TabIndex = 3;
-            this.UpBtn.Text = "Down";
-            this.UpBtn.Click += new System.EventHandler(this.UpBtn_Click);
+            this.DownBtn.BackColor = System.Drawing.Color.Transparent;
+            this.DownBtn.DrawBackground = true;
+            this.DownBtn.ItemDesplayStyle = Aero.Controls.AeroOfficeButton.DisplayStyle.Text;
+            this.DownBtn.Location = new System.Drawing.Point(718, 450);
+            this.DownBtn.Name = "DownBtn";
+            this.DownBtn.Size = new System.Drawing.Size(41, 24);
+            this.DownBtn.TabIndex = 3;
+            this.DownBtn.Text = "Down";
+            this.DownBtn.Click += new System.EventHandler(this.DownBtn_Click);
             // 
             // RightBtn
             // 
@@ -117,17 +117,17 @@ namespace HUD_Placement_Master
             this.LeftBtn.Text = "Left";
             this.LeftBtn.Click += new System.EventHandler(this.LeftBtn_Click);
             // 
-            // DownBtn
+            // UpBtn
             // 
-            this.DownBtn.BackColor = System.Drawing.Color.Transparent;
-            this.DownBtn.DrawBackground = true;
-            this.DownBtn.ItemDesplayStyle = Aero.Controls.AeroOfficeButton.DisplayStyle.Text;
-            this.DownBtn.Location = new System.Drawing.Point(718, 390);
-            this.DownBtn.Name = "DownBtn";
-            this.DownBtn.Size = new System.Drawing.Size(41, 24);
-            this.DownBtn.TabIndex = 3;
-            this.DownBtn.Text = "Up";
-            this.DownBtn.Click += new System.EventHandler(this.DownBtn_Click);
+            this.UpBtn.BackColor = System.Drawing.Color.Transparent;
+            this.UpBtn.DrawBackground = true;
+            this.UpBtn.ItemDesplayStyle = Aero.Controls.AeroOfficeButton.DisplayStyle.Text;
+            this.UpBtn.Location = new System.Drawing.Point(718, 390);
+            this.UpBtn.Name = "UpBtn";
+            this.UpBtn.Size = new System.Drawing.Size(41, 24);
+            this.UpBtn.TabIndex = 3;
+            this.UpBtn.Text = "Up";
+            this.UpBtn.Click += new System.EventHandler(this.UpBtn_Click);
             // 
             // PreviewPanel
             // 
@@ -239,10 +239,10 @@ namespace HUD_Placement_Master
             this.Controls.Add(this.LocationLabel);
             this.Controls.Add(this.glassLabel2);
             this.Controls.Add(this.PreviewPanel);
-            this.Controls.Add(this.DownBtn);
+            this.Controls.Add(this.UpBtn);
             this.Controls.Add(this.LeftBtn);
             this.Controls.Add(this.RightBtn);
-            this.Controls.Add(this.UpBtn);
+            this.Controls.Add(this.DownBtn);
             this.Controls.Add(this.OpenImageBtn);
             this.Controls.Add(this.glassLabel1);
             this.Controls.Add(this.Bkd);
@@ -262,10 +262,10 @@ namespace HUD_Placement_Master
         private System.Windows.Forms.PictureBox Bkd;
         private Aero.Controls.GlassLabel glassLabel1;
         private Aero.Controls.AeroOfficeButton OpenImageBtn;
-        private Aero.Controls.AeroOfficeButton UpBtn;
+        private Aero.Controls.AeroOfficeButton DownBtn;
         private Aero.Controls.AeroOfficeButton RightBtn;
         private Aero.Controls.AeroOfficeButton LeftBtn;
-        private Aero.Controls.AeroOfficeButton DownBtn;
+        private Aero.Controls.AeroOfficeButton UpBtn;
         private System.Windows.Forms.Panel PreviewPanel;
         private Aero.Controls.GlassLabel glassLabel2;
         private Aero.Controls.GlassLabel LocationLabel;

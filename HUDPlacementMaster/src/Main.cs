@@ -85,7 +85,7 @@ namespace HUD_Placement_Master
             move = false;
         }
 
-        private void UpBtn_Click(object sender, EventArgs e)
+        private void DownBtn_Click(object sender, EventArgs e)
         {
             Point ObjectCoords = Object.Location;
 
@@ -122,7 +122,7 @@ namespace HUD_Placement_Master
             this.Refresh();
         }
 
-        private void DownBtn_Click(object sender, EventArgs e)
+        private void UpBtn_Click(object sender, EventArgs e)
         {
             Point ObjectCoords = Object.Location;
 
