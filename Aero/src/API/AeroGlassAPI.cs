@@ -336,13 +336,13 @@ namespace Aero.API
         {
             // The order is fixed at Top, Bottom, Left, Right, and callers index the result by that
             // order. When glass is off, each entry is an empty rectangle.
-            Rectangle[] Objs = new Rectangle[4];
-            Objs[0] = this.DrawTop(ClientHeight, ClientWidth);
-            Objs[1] = this.DrawBottom(ClientHeight, ClientWidth);
-            Objs[2] = this.DrawLeft(ClientHeight, ClientWidth);
-            Objs[3] = this.DrawRight(ClientHeight, ClientWidth);
+            Rectangle[] Rectangles = new Rectangle[4];
+            Rectangles[0] = this.DrawTop(ClientHeight, ClientWidth);
+            Rectangles[1] = this.DrawBottom(ClientHeight, ClientWidth);
+            Rectangles[2] = this.DrawLeft(ClientHeight, ClientWidth);
+            Rectangles[3] = this.DrawRight(ClientHeight, ClientWidth);
 
-            return Objs;
+            return Rectangles;
         }
 
         /// <summary>Returns true if Glass is enabled, else returns false.

@@ -203,16 +203,16 @@ namespace Aero.Forms
             // DwmDefWindowProc gets the first pass at every message, so the caption buttons DWM
             // draws on glass keep working. A return of 1 means DWM handled the message and its
             // result must be kept as is.
-            int num = 0;
+            int handled = 0;
 
             // will always call DwmDefWindowProc when non client area is 
             // being rendered, so you actually don't need to do anything at all
             // except to make it simple just check the retVal to see if it was 
             // called, and if so dont do anything else in your hook
 
-            num = AeroGlassAPI.DwmDefWindowProc(m.HWnd, m.Msg, m.WParam, m.LParam, out res);
+            handled = AeroGlassAPI.DwmDefWindowProc(m.HWnd, m.Msg, m.WParam, m.LParam, out res);
 
-            if (num == 1)
+            if (handled == 1)
             {
                 m.Result = res;
                 return;
@@ -222,25 +222,21 @@ namespace Aero.Forms
             // makes the client area the whole window, which removes the standard frame.
             if (m.Msg == WM_NCCALCSIZE && (int)m.WParam == 1)
             {
-                NCCALCSIZE_PARAMS nCCALCSIZE_PARAMS =
+                NCCALCSIZE_PARAMS calcSizeParams =
                     (NCCALCSIZE_PARAMS)Marshal.PtrToStructure(m.LParam, typeof(NCCALCSIZE_PARAMS));
-                nCCALCSIZE_PARAMS.rect0.Top = nCCALCSIZE_PARAMS.rect0.Top;
-                nCCALCSIZE_PARAMS.rect0.Bottom = nCCALCSIZE_PARAMS.rect0.Bottom;
-                nCCALCSIZE_PARAMS.rect0.Left = nCCALCSIZE_PARAMS.rect0.Left;
-                nCCALCSIZE_PARAMS.rect0.Right = nCCALCSIZE_PARAMS.rect0.Right;
 
                 // get the nc margin
                 if (!MarginsOK)
                 {
                     // The top margin is measured once, from the gap between rect2 and rect1 in the
                     // first such message. After that MarginsOK blocks any new measurement.
-                    MARGINS.Top = nCCALCSIZE_PARAMS.rect2.Top -
-                        nCCALCSIZE_PARAMS.rect1.Top;
+                    MARGINS.Top = calcSizeParams.rect2.Top -
+                        calcSizeParams.rect1.Top;
                     MarginsOK = true;
                 }
 
                 // make the valid client area equal to window size
-                Marshal.StructureToPtr(nCCALCSIZE_PARAMS, m.LParam, false);
+                Marshal.StructureToPtr(calcSizeParams, m.LParam, false);
                 // Returning 0 without calling the base keeps Windows from taking its own frame off
                 // the client rectangle.
                 m.Result = IntPtr.Zero;
@@ -280,11 +276,11 @@ namespace Aero.Forms
             Point ptMouse = new Point(LoWord((int)lparam), HiWord((int)lparam));
             // The top resize band uses MARGINS.Left as its height, so with the margins 8 and 30
             // set in OnActivated, the top 8 pixels resize.
-            Rectangle rcWindow = RectangleToScreen(new Rectangle(
+            Rectangle rcTop = RectangleToScreen(new Rectangle(
                 0, 0, Width, MARGINS.Left));
             // The caption band lies between the resize band and the top margin. With 8 and 30 that
             // is y 8 to 30, which is 22 pixels tall.
-            Rectangle rcTop = RectangleToScreen(new Rectangle(0, MARGINS.Left,
+            Rectangle rcCaption = RectangleToScreen(new Rectangle(0, MARGINS.Left,
                 Width, MARGINS.Top - MARGINS.Left));
             Rectangle rcTopLeft = RectangleToScreen(new Rectangle(0, 0,
                 MARGINS.Left, MARGINS.Left));
@@ -298,7 +294,7 @@ namespace Aero.Forms
 
             // The full-width top band is tested after the top corners, so they keep their
             // diagonal resize codes.
-            if (rcWindow.Contains(ptMouse))
+            if (rcTop.Contains(ptMouse))
                 return new IntPtr(HTTOP);
 
             Rectangle rcBottomLeft = RectangleToScreen(new Rectangle(0,
@@ -313,7 +309,7 @@ namespace Aero.Forms
                 return new IntPtr(HTBOTTOMRIGHT);
 
             // The caption is tested only after the corners, so corner hits win where they overlap.
-            if (rcTop.Contains(ptMouse))
+            if (rcCaption.Contains(ptMouse))
                 return new IntPtr(HTCAPTION);
 
             Rectangle rcLeft = RectangleToScreen(new Rectangle(0, 0, MARGINS.Left, Height));
