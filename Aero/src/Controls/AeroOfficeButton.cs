@@ -125,9 +125,9 @@ namespace Aero.Controls
                         G.SmoothingMode = SmoothingMode.HighQuality;                                                
                         // The image is centred using integer division. For example, a 104 by 24
                         // button with a 16 by 16 image puts it at (44,4).
-                        Rectangle IconPosition = new Rectangle(new Point((int)(this.Size.Width / 2
-                            - this.BackgroundImage.Size.Width / 2),
-                            (int)(this.Size.Height / 2 - this.BackgroundImage.Size.Height / 2)),
+                        Rectangle IconPosition = new Rectangle(new Point(this.Size.Width / 2
+                            - this.BackgroundImage.Size.Width / 2,
+                            this.Size.Height / 2 - this.BackgroundImage.Size.Height / 2),
                             this.BackgroundImage.Size);
                         G.DrawImage(this.BackgroundImage, IconPosition);
                     }
@@ -147,7 +147,7 @@ namespace Aero.Controls
                     {                        
                         G.SmoothingMode = SmoothingMode.HighQuality;  
                         Rectangle IconPosition = new Rectangle(new Point(0,
-                            (int)(this.Height / 2 - this.BackgroundImage.Size.Height / 2)),
+                            this.Height / 2 - this.BackgroundImage.Size.Height / 2),
                             this.BackgroundImage.Size);
                         G.DrawImage(this.BackgroundImage, IconPosition);
                         // The text fills the area to the right of the image. For example, a
@@ -260,9 +260,9 @@ namespace Aero.Controls
                         if (this.BackgroundImage != null)
                         {
                             G.SmoothingMode = SmoothingMode.HighQuality;                              
-                            Rectangle IconPosition = new Rectangle(new Point((int)(this.Size.Width / 2
-                                - this.BackgroundImage.Size.Width / 2),
-                                (int)(this.Size.Height / 2 - this.BackgroundImage.Size.Height / 2)),
+                            Rectangle IconPosition = new Rectangle(new Point(this.Size.Width / 2
+                                - this.BackgroundImage.Size.Width / 2,
+                                this.Size.Height / 2 - this.BackgroundImage.Size.Height / 2),
                                 this.BackgroundImage.Size);
                             G.DrawImage(this.BackgroundImage, IconPosition);
                         }
@@ -281,7 +281,7 @@ namespace Aero.Controls
                         {
                             G.SmoothingMode = SmoothingMode.HighQuality;  
                             Rectangle IconPosition = new Rectangle(new Point(0,
-                                (int)(this.Height / 2 - this.BackgroundImage.Size.Height / 2)),
+                                this.Height / 2 - this.BackgroundImage.Size.Height / 2),
                                 this.BackgroundImage.Size);
                             G.DrawImage(this.BackgroundImage, IconPosition);
                             DrawTextRectangle = new Rectangle(
