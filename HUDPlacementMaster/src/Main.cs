@@ -71,8 +71,7 @@ namespace HUD_Placement_Master
                                           Control.MousePosition.Y - 24 - this.Location.Y);
             }
             // The label refreshes on every mouse move over the object, dragging or not.
-            string location = Object.Location.X.ToString() + " , " + Object.Location.Y.ToString();
-            LocationLabel.Text = location;
+            LocationLabel.Text = Object.Location.X.ToString() + " , " + Object.Location.Y.ToString();
 
             this.Refresh();
         }
@@ -92,8 +91,7 @@ namespace HUD_Placement_Master
             // Y grows downward in Windows Forms, so adding 1 moves the object one pixel down.
             Object.Location = new Point(ObjectCoords.X, ObjectCoords.Y + 1);
 
-            string location = Object.Location.X.ToString() + " , " + Object.Location.Y.ToString();
-            LocationLabel.Text = location;
+            LocationLabel.Text = Object.Location.X.ToString() + " , " + Object.Location.Y.ToString();
 
             this.Refresh();
         }
@@ -104,8 +102,7 @@ namespace HUD_Placement_Master
 
             Object.Location = new Point(ObjectCoords.X + 1, ObjectCoords.Y);
 
-            string location = Object.Location.X.ToString() + " , " + Object.Location.Y.ToString();
-            LocationLabel.Text = location;
+            LocationLabel.Text = Object.Location.X.ToString() + " , " + Object.Location.Y.ToString();
 
             this.Refresh();
         }
@@ -116,8 +113,7 @@ namespace HUD_Placement_Master
 
             Object.Location = new Point(ObjectCoords.X - 1, ObjectCoords.Y);
 
-            string location = Object.Location.X.ToString() + " , " + Object.Location.Y.ToString();
-            LocationLabel.Text = location;
+            LocationLabel.Text = Object.Location.X.ToString() + " , " + Object.Location.Y.ToString();
 
             this.Refresh();
         }
@@ -129,8 +125,7 @@ namespace HUD_Placement_Master
             // Subtracting 1 from Y moves the object one pixel up.
             Object.Location = new Point(ObjectCoords.X, ObjectCoords.Y - 1);
 
-            string location = Object.Location.X.ToString() + " , " + Object.Location.Y.ToString();
-            LocationLabel.Text = location;
+            LocationLabel.Text = Object.Location.X.ToString() + " , " + Object.Location.Y.ToString();
 
             this.Refresh();
         }
@@ -166,11 +161,9 @@ namespace HUD_Placement_Master
 
         private void CoordConvButton_Click(object sender, EventArgs e)
         {
-            Point ObjectCoords = Object.Location;
-                
             // The converter window is modeless and gets the coordinates as values at click time,
             // so later moves do not reach it.
-            SelectAnchor Anchor = new SelectAnchor(ObjectCoords.X, Object.Location.Y);
+            SelectAnchor Anchor = new SelectAnchor(Object.Location.X, Object.Location.Y);
             Anchor.Show();
         }
 
