@@ -33,7 +33,7 @@ namespace HUD_Placement_Master
             System.Windows.Forms.ListViewItem listViewItem2 = new System.Windows.Forms.ListViewItem("Halfscreen");
             System.Windows.Forms.ListViewItem listViewItem3 = new System.Windows.Forms.ListViewItem("Quadscreen");
             this.aeroListView1 = new Aero.Controls.AeroListView();
-            this.ColumnHeaderRandom = new System.Windows.Forms.ColumnHeader();
+            this.ColumnHeaderScreen = new System.Windows.Forms.ColumnHeader();
             this.aeroOfficeButton1 = new Aero.Controls.AeroOfficeButton();
             this.SuspendLayout();
             // 
@@ -41,7 +41,7 @@ namespace HUD_Placement_Master
             // 
             this.aeroListView1.AeroAPI = aeroGlassAPI1;
             this.aeroListView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-                this.ColumnHeaderRandom});
+                this.ColumnHeaderScreen});
             this.aeroListView1.Items.AddRange(new System.Windows.Forms.ListViewItem[] {
                 listViewItem1,
                 listViewItem2,
@@ -54,10 +54,10 @@ namespace HUD_Placement_Master
             this.aeroListView1.UseCompatibleStateImageBehavior = false;
             this.aeroListView1.View = System.Windows.Forms.View.Details;
             // 
-            // ColumnHeaderRandom
+            // ColumnHeaderScreen
             // 
-            this.ColumnHeaderRandom.Text = "Screen Selection";
-            this.ColumnHeaderRandom.Width = 123;
+            this.ColumnHeaderScreen.Text = "Screen Selection";
+            this.ColumnHeaderScreen.Width = 123;
             // 
             // aeroOfficeButton1
             // 
@@ -94,6 +94,6 @@ namespace HUD_Placement_Master
 
         private Aero.Controls.AeroListView aeroListView1;
         private Aero.Controls.AeroOfficeButton aeroOfficeButton1;
-        private System.Windows.Forms.ColumnHeader ColumnHeaderRandom;
+        private System.Windows.Forms.ColumnHeader ColumnHeaderScreen;
     }
 }
