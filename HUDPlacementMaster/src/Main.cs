@@ -27,7 +27,7 @@ namespace HUD_Placement_Master
             if (OpenImage.ShowDialog() == DialogResult.OK)
             {
                 Image PictureToOpen = Image.FromFile(OpenImage.FileName);
-                Image PictureOpened = Object.BackgroundImage;
+                Image PictureReplaced = Object.BackgroundImage;
 
                 // The object takes the image's pixel size, so the shown location is the image's
                 // top-left corner at full scale.
@@ -40,9 +40,9 @@ namespace HUD_Placement_Master
                 PreviewPanel.BackgroundImageLayout = ImageLayout.Zoom;
 
                 // The image shown before is let go once nothing shows it, which unlocks its file.
-                if (PictureOpened != null)
+                if (PictureReplaced != null)
                 {
-                    PictureOpened.Dispose();
+                    PictureReplaced.Dispose();
                 }
             }
 
